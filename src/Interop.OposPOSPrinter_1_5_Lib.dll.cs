@@ -1,0 +1,58 @@
+namespace OposPOSPrinter_1_5_Lib
+{
+  using System.Runtime.CompilerServices;
+  using System.Runtime.InteropServices;
+  
+  /// <summary>
+  /// COM event source interface, dispatched through IDispatch, so each DispId must match the
+  /// control's type library; the method signatures and the GUID are fixed by that library.
+  /// </summary>
+  [ComImport]
+  [TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable)]
+  [GuidAttribute("CCB90153-B81E-11D2-AB74-0040054C3719")]
+  [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
+  public interface _IOPOSPOSPrinterEvents
+  {
+    /// <summary>DispatchID: 2</summary>
+    [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+    [DispId(2)]
+    void DirectIOEvent([In] int EventNumber, [In, Out] ref int pData, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string pString);
+    
+    /// <summary>DispatchID: 3</summary>
+    [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+    [DispId(3)]
+    void ErrorEvent([In] int ResultCode, [In] int ResultCodeExtended, [In] int ErrorLocus, [In, Out] ref int pErrorResponse);
+    
+    /// <summary>DispatchID: 4</summary>
+    [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+    [DispId(4)]
+    void OutputCompleteEvent([In] int OutputID);
+    
+    /// <summary>DispatchID: 5</summary>
+    [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+    [DispId(5)]
+    void StatusUpdateEvent([In] int Data);
+  }
+
+  /// <summary>
+  /// Mirrors ErrorEvent; pErrorResponse is passed by reference so the handler can write back the
+  /// response the control reads after the call returns.
+  /// </summary>
+  [ComVisible(false)]
+  [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
+  public delegate void _IOPOSPOSPrinterEvents_ErrorEventEventHandler([In] int ResultCode, [In] int ResultCodeExtended, [In] int ErrorLocus, [In, Out] ref int pErrorResponse);
+  
+  /// <summary>
+  /// Mirrors OutputCompleteEvent; OutputID is the value passed by the control.
+  /// </summary>
+  [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
+  [ComVisible(false)]
+  public delegate void _IOPOSPOSPrinterEvents_OutputCompleteEventEventHandler([In] int OutputID);
+  
+  /// <summary>
+  /// Mirrors StatusUpdateEvent; Data carries the status value sent by the control.
+  /// </summary>
+  [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
+  [ComVisible(false)]
+  public delegate void _IOPOSPOSPrinterEvents_StatusUpdateEventEventHandler([In] int Data);
+}
