@@ -39,20 +39,38 @@ namespace OposPOSPrinter_1_5_Lib
   /// response the control reads after the call returns.
   /// </summary>
   [ComVisible(false)]
-  [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
   public delegate void _IOPOSPOSPrinterEvents_ErrorEventEventHandler([In] int ResultCode, [In] int ResultCodeExtended, [In] int ErrorLocus, [In, Out] ref int pErrorResponse);
   
   /// <summary>
   /// Mirrors OutputCompleteEvent; OutputID is the value passed by the control.
   /// </summary>
-  [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
   [ComVisible(false)]
   public delegate void _IOPOSPOSPrinterEvents_OutputCompleteEventEventHandler([In] int OutputID);
   
   /// <summary>
   /// Mirrors StatusUpdateEvent; Data carries the status value sent by the control.
   /// </summary>
-  [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
   [ComVisible(false)]
   public delegate void _IOPOSPOSPrinterEvents_StatusUpdateEventEventHandler([In] int Data);
+
+  /// <summary>
+  /// Mirrors DirectIOEvent; pData and pString are passed by reference so the handler can write
+  /// back what the control reads after the call returns.
+  /// </summary>
+  [ComVisible(false)]
+  public delegate void _IOPOSPOSPrinterEvents_DirectIOEventEventHandler([In] int EventNumber, [In, Out] ref int pData, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string pString);
+
+  /// <summary>
+  /// The caller's face of the event source: one event per handler type. The runtime finds the
+  /// provider class for a control object through ComEventInterface.
+  /// </summary>
+  [ComEventInterface(typeof(_IOPOSPOSPrinterEvents), typeof(_IOPOSPOSPrinterEvents_EventProvider))]
+  [ComVisible(false)]
+  public interface _IOPOSPOSPrinterEvents_Event
+  {
+    event _IOPOSPOSPrinterEvents_DirectIOEventEventHandler DirectIOEvent;
+    event _IOPOSPOSPrinterEvents_ErrorEventEventHandler ErrorEvent;
+    event _IOPOSPOSPrinterEvents_OutputCompleteEventEventHandler OutputCompleteEvent;
+    event _IOPOSPOSPrinterEvents_StatusUpdateEventEventHandler StatusUpdateEvent;
+  }
 }

@@ -271,6 +271,22 @@ internal sealed partial class _IOPOSPOSPrinterEvents_EventProvider : _IOPOSPOSPr
         typeof(_IOPOSPOSPrinterEvents_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
         System.GC.SuppressFinalize(this);
     }
+    event _IOPOSPOSPrinterEvents_DirectIOEventEventHandler _IOPOSPOSPrinterEvents_Event.DirectIOEvent {
+        add { add_DirectIOEvent(value); }
+        remove { remove_DirectIOEvent(value); }
+    }
+    event _IOPOSPOSPrinterEvents_ErrorEventEventHandler _IOPOSPOSPrinterEvents_Event.ErrorEvent {
+        add { add_ErrorEvent(value); }
+        remove { remove_ErrorEvent(value); }
+    }
+    event _IOPOSPOSPrinterEvents_OutputCompleteEventEventHandler _IOPOSPOSPrinterEvents_Event.OutputCompleteEvent {
+        add { add_OutputCompleteEvent(value); }
+        remove { remove_OutputCompleteEvent(value); }
+    }
+    event _IOPOSPOSPrinterEvents_StatusUpdateEventEventHandler _IOPOSPOSPrinterEvents_Event.StatusUpdateEvent {
+        add { add_StatusUpdateEvent(value); }
+        remove { remove_StatusUpdateEvent(value); }
+    }
     private UCOMIConnectionPointContainer m_ConnectionPointContainer;
     private System.Collections.ArrayList m_aEventSinkHelpers;
     private UCOMIConnectionPoint m_ConnectionPoint;
