@@ -27,6 +27,8 @@ internal static class Program
         Check("CutPaper", printer.CutPaper(100));
         Check("ReleaseDevice", printer.ReleaseDevice());
         Check("Close", printer.Close());
+        // Releasing the control disposes its event provider, which detaches the handlers.
+        ((IDisposable)printer).Dispose();
     }
 
     private static void Check(string call, int resultCode)

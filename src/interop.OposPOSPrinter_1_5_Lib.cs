@@ -98,7 +98,7 @@ internal sealed partial class _IOPOSPOSPrinterEvents_EventProvider : _IOPOSPOSPr
         try {
             // The count is taken once up front; the loop ends at the first match, so RemoveAt
             // never shifts an index the loop still visits.
-            int count = m_aEventSinkHelpers.Count;
+            int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
             {
                 int i;
                 for (i = 0; i < count; i++)  {
@@ -119,9 +119,6 @@ internal sealed partial class _IOPOSPOSPrinterEvents_EventProvider : _IOPOSPOSPr
                         if (count == 1)  {
                             Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
-                            // After this, only an add can bring the list back; a remove called
-                            // before any add, or after the last sink is gone, dereferences a null
-                            // list.
                             m_aEventSinkHelpers = null;
                         }
                         break;
@@ -153,7 +150,7 @@ internal sealed partial class _IOPOSPOSPrinterEvents_EventProvider : _IOPOSPOSPr
     public void remove_OutputCompleteEvent(_IOPOSPOSPrinterEvents_OutputCompleteEventEventHandler eventDelegate)  {
         System.Threading.Monitor.Enter(this);
         try {
-            int count = m_aEventSinkHelpers.Count;
+            int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
             {
                 int i;
                 for (i = 0; i < count; i++)  {
@@ -195,7 +192,7 @@ internal sealed partial class _IOPOSPOSPrinterEvents_EventProvider : _IOPOSPOSPr
     public void remove_ErrorEvent(_IOPOSPOSPrinterEvents_ErrorEventEventHandler eventDelegate)  {
         System.Threading.Monitor.Enter(this);
         try {
-            int count = m_aEventSinkHelpers.Count;
+            int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
             {
                 int i;
                 for (i = 0; i < count; i++)  {
@@ -237,7 +234,7 @@ internal sealed partial class _IOPOSPOSPrinterEvents_EventProvider : _IOPOSPOSPr
     public void remove_DirectIOEvent(_IOPOSPOSPrinterEvents_DirectIOEventEventHandler eventDelegate)  {
         System.Threading.Monitor.Enter(this);
         try {
-            int count = m_aEventSinkHelpers.Count;
+            int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
             {
                 int i;
                 for (i = 0; i < count; i++)  {
@@ -266,10 +263,33 @@ internal sealed partial class _IOPOSPOSPrinterEvents_EventProvider : _IOPOSPOSPr
     }
     public void Dispose()  {
         // Runs this type's finalizer by reflection, then suppresses the GC's own call so it cannot
-        // run a second time; with no finalizer declared on this type, GetMethod returns null and
-        // Invoke throws.
+        // run a second time.
         typeof(_IOPOSPOSPrinterEvents_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
         System.GC.SuppressFinalize(this);
+    }
+    /// <summary>
+    /// Unadvises every sink left and releases the connection point; a second call finds none.
+    /// </summary>
+    ~_IOPOSPOSPrinterEvents_EventProvider()  {
+        System.Threading.Monitor.Enter(this);
+        try {
+            if (m_ConnectionPoint != null)  {
+                int count = m_aEventSinkHelpers.Count;
+                int i;
+                for (i = 0; i < count; i++)  {
+                    _IOPOSPOSPrinterEvents_SinkHelper eventSink = (_IOPOSPOSPrinterEvents_SinkHelper)m_aEventSinkHelpers[i];
+                    m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
+                }
+                Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+            }
+        }
+        catch (System.Exception)  {
+            // A finalizer lets no exception out.
+        }
+        finally {
+            System.Threading.Monitor.Exit(this);
+        }
     }
     event _IOPOSPOSPrinterEvents_DirectIOEventEventHandler _IOPOSPOSPrinterEvents_Event.DirectIOEvent {
         add { add_DirectIOEvent(value); }

@@ -95,6 +95,7 @@ public sealed class POSPrinterStandIn : IOPOSPOSPrinter14, UCOMIConnectionPointC
     /// that the event provider can release it with Marshal.ReleaseComObject.
     /// </summary>
     public void FindConnectionPoint(ref Guid riid, out UCOMIConnectionPoint ppCP)  {
+        FindConnectionPointCalls++;
         ppCP = null;
         if (riid != typeof(_IOPOSPOSPrinterEvents).GUID) return;
         IntPtr unknown = Marshal.GetIUnknownForObject(point);
@@ -105,6 +106,8 @@ public sealed class POSPrinterStandIn : IOPOSPOSPrinter14, UCOMIConnectionPointC
             Marshal.Release(unknown);
         }
     }
+    /// <summary>How often a connection point was asked for, so a test can tell a new connection.</summary>
+    public int FindConnectionPointCalls { get; private set; }
     public void EnumConnectionPoints(out UCOMIEnumConnectionPoints ppEnum) { ppEnum = null; }
 
     /// <summary>
