@@ -15,36 +15,36 @@ public sealed class _IOPOSPOSPrinterEvents_SinkHelper : _IOPOSPOSPrinterEvents
         m_ErrorEventDelegate = null;
         m_DirectIOEventDelegate = null;
     }
-    public void StatusUpdateEvent(int a)  {
+    public void StatusUpdateEvent(int Data)  {
         // Reads the delegate into a local once, so the null check and the call use the same value.
         _IOPOSPOSPrinterEvents_StatusUpdateEventEventHandler eventDelegate = m_StatusUpdateEventDelegate;
         if (eventDelegate != null) {
-            eventDelegate(a);
+            eventDelegate(Data);
         }
     }
-    public void OutputCompleteEvent(int a)  {
+    public void OutputCompleteEvent(int OutputID)  {
         _IOPOSPOSPrinterEvents_OutputCompleteEventEventHandler eventDelegate = m_OutputCompleteEventDelegate;
         if (eventDelegate != null) {
-            eventDelegate(a);
+            eventDelegate(OutputID);
         }
     }
     /// <summary>
     /// The error response comes back through the ref parameter; a handler can change it, and the
     /// new value goes back to the caller.
     /// </summary>
-    public void ErrorEvent(int a, int b, int c, ref int d)  {
+    public void ErrorEvent(int ResultCode, int ResultCodeExtended, int ErrorLocus, ref int pErrorResponse)  {
         _IOPOSPOSPrinterEvents_ErrorEventEventHandler eventDelegate = m_ErrorEventDelegate;
         if (eventDelegate != null) {
-            eventDelegate(a, b, c, ref d);
+            eventDelegate(ResultCode, ResultCodeExtended, ErrorLocus, ref pErrorResponse);
         }
     }
     /// <summary>
     /// The data and the string are in/out, so changes a handler makes go back to the device.
     /// </summary>
-    public void DirectIOEvent(int a, ref int b, ref string c)  {
+    public void DirectIOEvent(int EventNumber, ref int pData, ref string pString)  {
         _IOPOSPOSPrinterEvents_DirectIOEventEventHandler eventDelegate = m_DirectIOEventDelegate;
         if (eventDelegate != null) {
-            eventDelegate(a, ref b, ref c);
+            eventDelegate(EventNumber, ref pData, ref pString);
         }
     }
     public _IOPOSPOSPrinterEvents_StatusUpdateEventEventHandler m_StatusUpdateEventDelegate;
