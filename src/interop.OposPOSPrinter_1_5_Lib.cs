@@ -316,42 +316,42 @@ internal sealed partial class _IOPOSPOSPrinterEvents_EventProvider : _IOPOSPOSPr
 /// the methods.
 /// </summary>
 [System.Runtime.InteropServices.Guid("CCB91151-B81E-11D2-AB74-0040054C3719")]
-[System.Runtime.InteropServices.TypeLibType(0x1040)]
+[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 [System.Runtime.InteropServices.ComImport()]
 public interface IOPOSPOSPrinter
 {
     /// <summary>
-    /// Members flagged with TypeLibFunc(64) are hidden in the type library; they have the same
+    /// Members flagged FHidden are hidden in the type library; they have the same
     /// shape as the events and are not part of the normal printing calls.
     /// </summary>
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(1)]
-    [System.Runtime.InteropServices.TypeLibFunc(64)]
+    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
     void SODataDummy([System.Runtime.InteropServices.In] int Status);
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(2)]
-    [System.Runtime.InteropServices.TypeLibFunc(64)]
+    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
     void SODirectIO([System.Runtime.InteropServices.In()] int EventNumber, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] ref int pData, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out(), System.Runtime.InteropServices.MarshalAs(UnmanagedType.BStr)] ref string pString);
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(3)]
-    [System.Runtime.InteropServices.TypeLibFunc(64)]
+    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
     void SOError([System.Runtime.InteropServices.In] int ResultCode, [System.Runtime.InteropServices.In()] int ResultCodeExtended, [System.Runtime.InteropServices.In()] int ErrorLocus, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] ref int pErrorResponse);
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(4)]
-    [System.Runtime.InteropServices.TypeLibFunc(64)]
+    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
     void SOOutputComplete([System.Runtime.InteropServices.In()] int OutputID);
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(5)]
-    [System.Runtime.InteropServices.TypeLibFunc(64)]
+    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
     void SOStatusUpdate([System.Runtime.InteropServices.In()] int Data);
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(9)]
-    [System.Runtime.InteropServices.TypeLibFunc(64)]
+    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
     int SOProcessID();
     
     /// <summary>
