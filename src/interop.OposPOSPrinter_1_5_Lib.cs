@@ -59,14 +59,12 @@ public sealed class _IOPOSPOSPrinterEvents_SinkHelper : _IOPOSPOSPrinterEvents
 internal sealed partial class _IOPOSPOSPrinterEvents_EventProvider : _IOPOSPOSPrinterEvents_Event, System.IDisposable
 {
     private void Init()  {
-        UCOMIConnectionPoint connectionPoint = null;
         // The bytes are the event interface IID in the little-endian layout the Guid byte
         // constructor expects; they must stay in step with the source interface's IID.
         System.Guid iid = new System.Guid(new byte[] { 0x53, 0x1, 0xb9, 0xcc, 0x1e, 0xb8, 0xd2, 0x11, 0xab, 0x74, 0x0, 0x40, 0x5, 0x4c, 0x37, 0x19 });
         // Gets the connection point for the event interface from the COM object's container; each
         // sink is then advised on it.
-        m_ConnectionPointContainer.FindConnectionPoint(ref iid, out connectionPoint);
-        m_ConnectionPoint = (UCOMIConnectionPoint)connectionPoint;
+        m_ConnectionPointContainer.FindConnectionPoint(ref iid, out m_ConnectionPoint);
         // A new empty list of sinks goes with each new connection point.
         m_aEventSinkHelpers = new System.Collections.ArrayList();
     }
@@ -81,11 +79,9 @@ internal sealed partial class _IOPOSPOSPrinterEvents_EventProvider : _IOPOSPOSPr
                 Init();
             }
             _IOPOSPOSPrinterEvents_SinkHelper eventSink = new _IOPOSPOSPrinterEvents_SinkHelper();
-            int dwCookie = 0;
             // Every add makes a new sink and a new connection with its own cookie, so each handler
             // is separate, and adding the same handler twice makes it fire twice.
-            m_ConnectionPoint.Advise(eventSink, out dwCookie);
-            eventSink.m_dwCookie = dwCookie;
+            m_ConnectionPoint.Advise(eventSink, out eventSink.m_dwCookie);
             eventSink.m_StatusUpdateEventDelegate = eventDelegate;
             m_aEventSinkHelpers.Add(eventSink);
         }
@@ -99,30 +95,27 @@ internal sealed partial class _IOPOSPOSPrinterEvents_EventProvider : _IOPOSPOSPr
             // The count is taken once up front; the loop ends at the first match, so RemoveAt
             // never shifts an index the loop still visits.
             int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
-            {
-                int i;
-                for (i = 0; i < count; i++)  {
-                    _IOPOSPOSPrinterEvents_SinkHelper eventSink = (_IOPOSPOSPrinterEvents_SinkHelper)m_aEventSinkHelpers[i];
-                    // Each sink carries one delegate, so a sink is matched by the delegate field
-                    // this event sets; sinks made for the other three events always have it null
-                    // and are skipped.
-                    if (eventSink.m_StatusUpdateEventDelegate != null && eventSink.m_StatusUpdateEventDelegate.Equals(eventDelegate))  {
-                        // Only the first matching sink is removed; if the same delegate was added
-                        // twice, each remove drops one of them.
-                        m_aEventSinkHelpers.RemoveAt(i);
-                        // Unadvise uses the cookie that Advise returned for this sink, so each
-                        // sink stays tied to the connection it made.
-                        m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
-                        // The count was read before RemoveAt, so 1 here means the list has just
-                        // become empty; the connection point is then released and nulled, and the
-                        // next add runs Init again.
-                        if (count == 1)  {
-                            Marshal.ReleaseComObject(m_ConnectionPoint);
-                            m_ConnectionPoint = null;
-                            m_aEventSinkHelpers = null;
-                        }
-                        break;
+            for (int i = 0; i < count; i++)  {
+                _IOPOSPOSPrinterEvents_SinkHelper eventSink = (_IOPOSPOSPrinterEvents_SinkHelper)m_aEventSinkHelpers[i];
+                // Each sink carries one delegate, so a sink is matched by the delegate field
+                // this event sets; sinks made for the other three events always have it null
+                // and are skipped.
+                if (eventSink.m_StatusUpdateEventDelegate != null && eventSink.m_StatusUpdateEventDelegate.Equals(eventDelegate))  {
+                    // Only the first matching sink is removed; if the same delegate was added
+                    // twice, each remove drops one of them.
+                    m_aEventSinkHelpers.RemoveAt(i);
+                    // Unadvise uses the cookie that Advise returned for this sink, so each
+                    // sink stays tied to the connection it made.
+                    m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
+                    // The count was read before RemoveAt, so 1 here means the list has just
+                    // become empty; the connection point is then released and nulled, and the
+                    // next add runs Init again.
+                    if (count == 1)  {
+                        Marshal.ReleaseComObject(m_ConnectionPoint);
+                        m_ConnectionPoint = null;
+                        m_aEventSinkHelpers = null;
                     }
+                    break;
                 }
             }
         }
@@ -137,9 +130,7 @@ internal sealed partial class _IOPOSPOSPrinterEvents_EventProvider : _IOPOSPOSPr
                 Init();
             }
             _IOPOSPOSPrinterEvents_SinkHelper eventSink = new _IOPOSPOSPrinterEvents_SinkHelper();
-            int dwCookie = 0;
-            m_ConnectionPoint.Advise(eventSink, out dwCookie);
-            eventSink.m_dwCookie = dwCookie;
+            m_ConnectionPoint.Advise(eventSink, out eventSink.m_dwCookie);
             eventSink.m_OutputCompleteEventDelegate = eventDelegate;
             m_aEventSinkHelpers.Add(eventSink);
         }
@@ -151,20 +142,17 @@ internal sealed partial class _IOPOSPOSPrinterEvents_EventProvider : _IOPOSPOSPr
         System.Threading.Monitor.Enter(this);
         try {
             int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
-            {
-                int i;
-                for (i = 0; i < count; i++)  {
-                    _IOPOSPOSPrinterEvents_SinkHelper eventSink = (_IOPOSPOSPrinterEvents_SinkHelper)m_aEventSinkHelpers[i];
-                    if (eventSink.m_OutputCompleteEventDelegate != null && eventSink.m_OutputCompleteEventDelegate.Equals(eventDelegate))  {
-                        m_aEventSinkHelpers.RemoveAt(i);
-                        m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
-                        if (count == 1)  {
-                            Marshal.ReleaseComObject(m_ConnectionPoint);
-                            m_ConnectionPoint = null;
-                            m_aEventSinkHelpers = null;
-                        }
-                        break;
+            for (int i = 0; i < count; i++)  {
+                _IOPOSPOSPrinterEvents_SinkHelper eventSink = (_IOPOSPOSPrinterEvents_SinkHelper)m_aEventSinkHelpers[i];
+                if (eventSink.m_OutputCompleteEventDelegate != null && eventSink.m_OutputCompleteEventDelegate.Equals(eventDelegate))  {
+                    m_aEventSinkHelpers.RemoveAt(i);
+                    m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
+                    if (count == 1)  {
+                        Marshal.ReleaseComObject(m_ConnectionPoint);
+                        m_ConnectionPoint = null;
+                        m_aEventSinkHelpers = null;
                     }
+                    break;
                 }
             }
         }
@@ -179,9 +167,7 @@ internal sealed partial class _IOPOSPOSPrinterEvents_EventProvider : _IOPOSPOSPr
                 Init();
             }
             _IOPOSPOSPrinterEvents_SinkHelper eventSink = new _IOPOSPOSPrinterEvents_SinkHelper();
-            int dwCookie = 0;
-            m_ConnectionPoint.Advise(eventSink, out dwCookie);
-            eventSink.m_dwCookie = dwCookie;
+            m_ConnectionPoint.Advise(eventSink, out eventSink.m_dwCookie);
             eventSink.m_ErrorEventDelegate = eventDelegate;
             m_aEventSinkHelpers.Add(eventSink);
         }
@@ -193,20 +179,17 @@ internal sealed partial class _IOPOSPOSPrinterEvents_EventProvider : _IOPOSPOSPr
         System.Threading.Monitor.Enter(this);
         try {
             int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
-            {
-                int i;
-                for (i = 0; i < count; i++)  {
-                    _IOPOSPOSPrinterEvents_SinkHelper eventSink = (_IOPOSPOSPrinterEvents_SinkHelper)m_aEventSinkHelpers[i];
-                    if (eventSink.m_ErrorEventDelegate != null && eventSink.m_ErrorEventDelegate.Equals(eventDelegate))  {
-                        m_aEventSinkHelpers.RemoveAt(i);
-                        m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
-                        if (count == 1)  {
-                            Marshal.ReleaseComObject(m_ConnectionPoint);
-                            m_ConnectionPoint = null;
-                            m_aEventSinkHelpers = null;
-                        }
-                        break;
+            for (int i = 0; i < count; i++)  {
+                _IOPOSPOSPrinterEvents_SinkHelper eventSink = (_IOPOSPOSPrinterEvents_SinkHelper)m_aEventSinkHelpers[i];
+                if (eventSink.m_ErrorEventDelegate != null && eventSink.m_ErrorEventDelegate.Equals(eventDelegate))  {
+                    m_aEventSinkHelpers.RemoveAt(i);
+                    m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
+                    if (count == 1)  {
+                        Marshal.ReleaseComObject(m_ConnectionPoint);
+                        m_ConnectionPoint = null;
+                        m_aEventSinkHelpers = null;
                     }
+                    break;
                 }
             }
         }
@@ -221,9 +204,7 @@ internal sealed partial class _IOPOSPOSPrinterEvents_EventProvider : _IOPOSPOSPr
                 Init();
             }
             _IOPOSPOSPrinterEvents_SinkHelper eventSink = new _IOPOSPOSPrinterEvents_SinkHelper();
-            int dwCookie = 0;
-            m_ConnectionPoint.Advise(eventSink, out dwCookie);
-            eventSink.m_dwCookie = dwCookie;
+            m_ConnectionPoint.Advise(eventSink, out eventSink.m_dwCookie);
             eventSink.m_DirectIOEventDelegate = eventDelegate;
             m_aEventSinkHelpers.Add(eventSink);
         }
@@ -235,20 +216,17 @@ internal sealed partial class _IOPOSPOSPrinterEvents_EventProvider : _IOPOSPOSPr
         System.Threading.Monitor.Enter(this);
         try {
             int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
-            {
-                int i;
-                for (i = 0; i < count; i++)  {
-                    _IOPOSPOSPrinterEvents_SinkHelper eventSink = (_IOPOSPOSPrinterEvents_SinkHelper)m_aEventSinkHelpers[i];
-                    if (eventSink.m_DirectIOEventDelegate != null && eventSink.m_DirectIOEventDelegate.Equals(eventDelegate))  {
-                        m_aEventSinkHelpers.RemoveAt(i);
-                        m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
-                        if (count == 1)  {
-                            Marshal.ReleaseComObject(m_ConnectionPoint);
-                            m_ConnectionPoint = null;
-                            m_aEventSinkHelpers = null;
-                        }
-                        break;
+            for (int i = 0; i < count; i++)  {
+                _IOPOSPOSPrinterEvents_SinkHelper eventSink = (_IOPOSPOSPrinterEvents_SinkHelper)m_aEventSinkHelpers[i];
+                if (eventSink.m_DirectIOEventDelegate != null && eventSink.m_DirectIOEventDelegate.Equals(eventDelegate))  {
+                    m_aEventSinkHelpers.RemoveAt(i);
+                    m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
+                    if (count == 1)  {
+                        Marshal.ReleaseComObject(m_ConnectionPoint);
+                        m_ConnectionPoint = null;
+                        m_aEventSinkHelpers = null;
                     }
+                    break;
                 }
             }
         }
@@ -275,8 +253,7 @@ internal sealed partial class _IOPOSPOSPrinterEvents_EventProvider : _IOPOSPOSPr
         try {
             if (m_ConnectionPoint != null)  {
                 int count = m_aEventSinkHelpers.Count;
-                int i;
-                for (i = 0; i < count; i++)  {
+                for (int i = 0; i < count; i++)  {
                     _IOPOSPOSPrinterEvents_SinkHelper eventSink = (_IOPOSPOSPrinterEvents_SinkHelper)m_aEventSinkHelpers[i];
                     m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
                 }
